@@ -1,0 +1,13 @@
+namespace Framework
+{
+    /// <summary>
+    /// IElement
+    /// </summary>
+    interface IElement
+    {
+        /// <summary>
+        /// 实例ID
+        /// </summary>
+        int InstanceId { get; }
+    }
+}

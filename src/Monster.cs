@@ -1,0 +1,6 @@
+using UnityEngine;
+
+//敌人类型  
+public class Monster : RoleBase
+{
+}
