@@ -1,5 +1,4 @@
 using System;
-using DefaultNamespace;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.SceneManagement;
@@ -33,7 +32,8 @@ public class BaseScene : IScene
 	}
 
 	public void CreateLvObjTree(){
-		
+		objTree = new GameObject("LevelObjTree").AddComponent<LevelObjTree>();
+		objTree.Init();
 	}
 	
 	public virtual void OnEnter()

@@ -1,4 +1,5 @@
 using System.Collections;
+using Framework;
 using UnityEngine;
 
 public class RoleController

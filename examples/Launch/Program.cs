@@ -1,0 +1,60 @@
+// The host's part of the start: a first scene with a GameObject holding GameLaunch, frames of
+// 1/60 s, and typed commands from standard input, each followed by one frame.
+using System;
+using System.Globalization;
+using UnityEngine;
+using UnityEngine.UI;
+
+EngineHost.Reset();
+new GameObject("GameLaunch").AddComponent<GameLaunch>();
+EngineHost.Frame();
+
+string line;
+while (!Application.isQuitRequested && (line = Console.ReadLine()) != null)
+{
+    string[] words = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+    if (words.Length == 0)
+    {
+        continue;
+    }
+    switch (words[0])
+    {
+        case "click":
+            Button button = Find<Button>(words);
+            if (button != null && button.interactable) button.onClick.Invoke();
+            break;
+        case "slide":
+            Slider slider = Find<Slider>(words);
+            if (slider != null) slider.value = float.Parse(words[2], CultureInfo.InvariantCulture);
+            break;
+        case "toggle":
+            Toggle toggle = Find<Toggle>(words);
+            if (toggle != null) toggle.isOn = words[2] == "on";
+            break;
+        case "key":
+            EngineHost.PressKey(Enum.Parse<KeyCode>(words[1]));
+            break;
+        case "wait":
+            int frames = (int)Math.Round(float.Parse(words[1], CultureInfo.InvariantCulture) * 60);
+            for (int i = 0; i < frames && !Application.isQuitRequested; i++) EngineHost.Frame();
+            break;
+        case "show":
+            foreach (string element in EngineHost.Show()) Console.WriteLine(element);
+            break;
+        default:
+            Console.WriteLine("commands: click NAME, slide NAME VALUE, toggle NAME on|off, key KEYCODE, wait SECONDS, show");
+            break;
+    }
+    EngineHost.Frame();
+}
+
+/// <summary>
+/// The component on the active object that the command names, or a message when there is none.
+/// </summary>
+static T Find<T>(string[] words) where T : Component
+{
+    GameObject target = words.Length > 1 ? GameObject.Find(words[1]) : null;
+    T component = target == null ? null : target.GetComponent<T>();
+    if (component == null) Console.WriteLine($"no active {typeof(T).Name} named {(words.Length > 1 ? words[1] : "")}");
+    return component;
+}
