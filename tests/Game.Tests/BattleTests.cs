@@ -34,6 +34,7 @@ public class BattleTests
         RoleBase mage = GameWorld.Heroes.heroList[1], god = GameWorld.Heroes.heroList[2];
         Assert.Equal(15 + 2 * 5 + 3, mage.GetDto().GetProp(RoleAttrType.atk));
         Assert.Equal(25 + 3, god.GetDto().GetProp(RoleAttrType.atk));
+        Assert.Equal(20 + 3, hero.GetDto().GetProp(RoleAttrType.atk));
         Assert.Equal(new Vector3(1.5f, 1.5f, 1.5f), god.transform.localScale);
         Assert.NotNull(GameObject.Find("UIShowInfoPanel"));
         Assert.NotNull(GameObject.Find("txt_gold"));
@@ -56,7 +57,8 @@ public class BattleTests
         Assert.False(View.Tran_prop.gameObject.activeSelf);
         Assert.False(View.Tran_select1.gameObject.activeSelf);
         world.RunUntil(() => GameWorld.Battle.monsterList.Count > 0, 2);
-        world.Frame();
+        GameWorld.Heroes.oriHero.GetDto().Nav.speed = 0;
+        world.Frame(2);
         RoleItemViewDto monster = GameWorld.Battle.monsterList[0];
         Assert.Equal(GameWorld.Battle.monsterList.Count, View.Tran_path.childCount);
         Assert.Equal(monster.dis.ToString("#0") + "米", Row(View.Tran_path, 0).Find("txt_dis").GetComponent<Text>().text);
@@ -217,11 +219,10 @@ public class BattleTests
     [Fact]
     public void ProgressIsSavedEveryTenSecondsAndTimeAwayPaysGold()
     {
-        string folder;
+        string folder = Directory.CreateTempSubdirectory("game-save").FullName;
         long savedGold;
-        using (var world = new GameWorld())
+        using (var world = new GameWorld(folder))
         {
-            folder = world.SaveFolder;
             world.EnterBattle(monsterX: 500);
             GameWorld.Battle.AddGold(500);
             string file = Path.Combine(folder, "player.json");
@@ -240,5 +241,6 @@ public class BattleTests
             Assert.InRange(GameWorld.Battle.gold, savedGold + 30000, savedGold + 35000);
             Assert.Contains("离线收益", GameWorld.Text("Canvas/UIShowInfoPanel/img_bg/txt_content").text);
         }
+        Directory.Delete(folder, true);
     }
 }

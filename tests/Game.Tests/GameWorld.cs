@@ -16,9 +16,11 @@ using Xunit;
 sealed class GameWorld : IDisposable
 {
     public readonly string SaveFolder;
+    readonly bool ownsFolder;
 
     public GameWorld(string saveFolder = null)
     {
+        ownsFolder = saveFolder == null;
         SaveFolder = saveFolder ?? Directory.CreateTempSubdirectory("game-save").FullName;
         Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", SaveFolder);
         EngineHost.Reset();
@@ -97,5 +99,6 @@ sealed class GameWorld : IDisposable
     public void Dispose()
     {
         EngineHost.Reset();
+        if (ownsFolder) Directory.Delete(SaveFolder, true);
     }
 }
