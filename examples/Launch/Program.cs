@@ -17,6 +17,22 @@ while (!Application.isQuitRequested && (line = Console.ReadLine()) != null)
     {
         continue;
     }
+    try
+    {
+        Run(words);
+    }
+    catch (Exception e)
+    {
+        Debug.LogException(e);
+    }
+    EngineHost.Frame();
+}
+
+/// <summary>
+/// Carries out one typed command; an exception from the game is logged and the start goes on.
+/// </summary>
+static void Run(string[] words)
+{
     switch (words[0])
     {
         case "click":
@@ -45,7 +61,6 @@ while (!Application.isQuitRequested && (line = Console.ReadLine()) != null)
             Console.WriteLine("commands: click NAME, slide NAME VALUE, toggle NAME on|off, key KEYCODE, wait SECONDS, show");
             break;
     }
-    EngineHost.Frame();
 }
 
 /// <summary>

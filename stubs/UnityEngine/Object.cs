@@ -237,7 +237,7 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// Finds an active object by name, or by a path of names from a root object.
+        /// Finds an active object by name, or by a path of names (from a root object when it starts with '/').
         /// </summary>
         public static GameObject Find(string name)
         {
@@ -246,7 +246,7 @@ namespace UnityEngine
             {
                 if (!g.activeInHierarchy || g.name != parts[0]) continue;
                 if (parts.Length == 1) return g;
-                if (g.transform.parent != null) continue;
+                if (name.StartsWith("/") && g.transform.parent != null) continue;
                 var t = g.transform.Find(string.Join("/", parts.Skip(1)));
                 if (t != null && t.gameObject.activeInHierarchy) return t.gameObject;
             }
