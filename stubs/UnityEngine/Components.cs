@@ -145,7 +145,6 @@ namespace UnityEngine
         public Material material
         {
             get { return own ?? (own = new Material()); }
-            set { own = value; }
         }
     }
 }
@@ -158,11 +157,9 @@ namespace UnityEngine.AI
     public class NavMeshAgent : Behaviour
     {
         public float speed = 3.5f;
-        public float stoppingDistance;
         public bool isStopped;
         bool hasPath;
-
-        public Vector3 destination { get; private set; }
+        Vector3 destination;
 
         public bool SetDestination(Vector3 target)
         {
@@ -177,9 +174,9 @@ namespace UnityEngine.AI
             Vector3 offset = destination - transform.position;
             offset.y = 0;
             float distance = offset.magnitude;
-            if (distance <= stoppingDistance || distance < 1e-4f) return;
+            if (distance < 1e-4f) return;
             transform.rotation = Quaternion.LookRotation(offset, Vector3.up);
-            transform.position += offset * (Math.Min(speed * Time.deltaTime, distance - stoppingDistance) / distance);
+            transform.position += offset * (Math.Min(speed * Time.deltaTime, distance) / distance);
         }
     }
 }

@@ -64,8 +64,6 @@ namespace UnityEngine
     /// </summary>
     public enum RuntimePlatform
     {
-        WindowsPlayer = 2,
-        IPhonePlayer = 8,
         Android = 11,
         LinuxPlayer = 13,
     }
@@ -180,7 +178,6 @@ namespace UnityEngine
     public class AsyncOperation : YieldInstruction
     {
         public bool isDone { get; internal set; }
-        public float progress { get { return isDone ? 1 : 0; } }
         public bool allowSceneActivation { get; set; } = true;
     }
 
