@@ -31,7 +31,6 @@ public class ComponentTests
     {
         using var world = new GameWorld();
         GameWorld.BuildBattleScene(1000, 500);
-        GameWorld.Heroes.oriHero = null;
         BaseModule<DataModule>.Instance.playerMapData.InitMap();
         new GameObject("dir").AddComponent<GameDir>();
         world.Frame();
