@@ -1,13 +1,16 @@
 // The host's part of the start: a first scene with a GameObject holding GameLaunch, frames of
-// 1/60 s, and typed commands from standard input, each followed by one frame.
+// 1/60 s, and typed commands from standard input, each followed by one frame. Once scene "battle"
+// has loaded, it places that engine scene's objects, as loading the scene does in Unity.
 using System;
 using System.Globalization;
 using UnityEngine;
+using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 
 EngineHost.Reset();
 new GameObject("GameLaunch").AddComponent<GameLaunch>();
-EngineHost.Frame();
+Scene placed = default(Scene);
+Frame();
 
 string line;
 while (!Application.isQuitRequested && (line = Console.ReadLine()) != null)
@@ -25,13 +28,50 @@ while (!Application.isQuitRequested && (line = Console.ReadLine()) != null)
     {
         Debug.LogException(e);
     }
+    Frame();
+}
+
+/// <summary>
+/// Runs one frame, then places the battle scene's objects once for each load of scene "battle".
+/// </summary>
+void Frame()
+{
     EngineHost.Frame();
+    Scene scene = SceneManager.GetActiveScene();
+    if (scene.name != "battle" || scene.Equals(placed))
+    {
+        return;
+    }
+    placed = scene;
+    var road = new GameObject("road");
+    road.transform.position = new Vector3(0, -1, 18);
+    Tagged("genBossPos", 60).transform.SetParent(road.transform);
+    Tagged("genMonsterPos", 15);
+    Tagged("genPlayerPos", 0);
+    Tagged("playerParent", 0);
+    Tagged("enemyParent", 0);
+    Tagged("playerTargetPos", 2000);
+    Tagged("enmyTargetPos", -2000);
+    GameObject camera = Tagged("MainCamera", 0);
+    camera.AddComponent<Camera>();
+    camera.AddComponent<CameraFollow>();
+    new GameObject("bg_audio").AddComponent<AudioSource>();
+}
+
+/// <summary>
+/// An object whose name and tag are the same, at x on the ground.
+/// </summary>
+static GameObject Tagged(string name, float x)
+{
+    var go = new GameObject(name) { tag = name };
+    go.transform.position = new Vector3(x, 0, 0);
+    return go;
 }
 
 /// <summary>
 /// Carries out one typed command; an exception from the game is logged and the start goes on.
 /// </summary>
-static void Run(string[] words)
+void Run(string[] words)
 {
     switch (words[0])
     {
@@ -52,7 +92,7 @@ static void Run(string[] words)
             break;
         case "wait":
             int frames = (int)Math.Round(float.Parse(words[1], CultureInfo.InvariantCulture) * 60);
-            for (int i = 0; i < frames && !Application.isQuitRequested; i++) EngineHost.Frame();
+            for (int i = 0; i < frames && !Application.isQuitRequested; i++) Frame();
             break;
         case "show":
             foreach (string element in EngineHost.Show()) Console.WriteLine(element);

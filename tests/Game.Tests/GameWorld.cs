@@ -64,6 +64,7 @@ sealed class GameWorld : IDisposable
     public static void BuildBattleScene(float bossX, float monsterX)
     {
         var road = new GameObject("road");
+        road.transform.position = new Vector3(0, -1, 18);
         Tagged("genBossPos", bossX).transform.SetParent(road.transform);
         Tagged("genMonsterPos", monsterX);
         Tagged("genPlayerPos", 0);
