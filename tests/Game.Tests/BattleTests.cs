@@ -110,10 +110,14 @@ public class BattleTests
     }
 
     [Fact]
-    public void ShooterHitsWithABullet()
+    public void ShooterHitsWithABulletAtTheSettingsBulletVolume()
     {
         using var world = new GameWorld();
         world.EnterBattle(monsterX: 500);
+        GameWorld.Click("btn_set");
+        GameWorld.Click("btn_itemSet");
+        GameObject.Find("sli_bulletSound").GetComponent<Slider>().value = 0.25f;
+        GameWorld.Click("btn_close");
         GameWorld.Heroes.oriHero.GetDto().Nav.speed = 0;
         RoleBase monster = Singleton<RoleManager>.Instance.GenRole(101);
         monster.transform.position = new Vector3(12, 0, 0);
@@ -124,6 +128,7 @@ public class BattleTests
         shooter.GetDto().SetProp(RoleAttrType.critRate, 0);
         Bullet bullet = null;
         world.RunUntil(() => (bullet = Object.FindObjectsOfType<Bullet>().FirstOrDefault()) != null);
+        Assert.Equal(0.25f, bullet.GetComponent<AudioSource>().volume);
         world.RunUntil(() => !bullet.gameObject.activeSelf, 5);
         Assert.Equal(30 - (12 + 12), monster.GetDto().GetProp(RoleAttrType.blood));
     }
