@@ -43,29 +43,7 @@ void Frame()
         return;
     }
     placed = scene;
-    var road = new GameObject("road");
-    road.transform.position = new Vector3(0, -1, 18);
-    Tagged("genBossPos", 60).transform.SetParent(road.transform);
-    Tagged("genMonsterPos", 15);
-    Tagged("genPlayerPos", 0);
-    Tagged("playerParent", 0);
-    Tagged("enemyParent", 0);
-    Tagged("playerTargetPos", 2000);
-    Tagged("enmyTargetPos", -2000);
-    GameObject camera = Tagged("MainCamera", 0);
-    camera.AddComponent<Camera>();
-    camera.AddComponent<CameraFollow>();
-    new GameObject("bg_audio").AddComponent<AudioSource>();
-}
-
-/// <summary>
-/// An object whose name and tag are the same, at x on the ground.
-/// </summary>
-static GameObject Tagged(string name, float x)
-{
-    var go = new GameObject(name) { tag = name };
-    go.transform.position = new Vector3(x, 0, 0);
-    return go;
+    BattleSceneObjects.Place();
 }
 
 /// <summary>

@@ -30,7 +30,7 @@ public class ComponentTests
     public void GameDirSpawnsThePlayerAndARoleAndSaves()
     {
         using var world = new GameWorld();
-        GameWorld.BuildBattleScene(1000, 500);
+        BattleSceneObjects.Place(1000, 500);
         BaseModule<DataModule>.Instance.playerMapData.InitMap();
         new GameObject("dir").AddComponent<GameDir>();
         world.Frame();

@@ -50,39 +50,15 @@ sealed class GameWorld : IDisposable
     public static Text Text(string name) => GameObject.Find(name).GetComponent<Text>();
 
     /// <summary>
-    /// Starts from the login panel, makes the battle scene's tagged objects once scene "battle" is
-    /// loaded, and waits until BattleScene has entered.
+    /// Starts from the login panel, places the battle scene's objects as the start does once scene
+    /// "battle" is loaded, and waits until BattleScene has entered.
     /// </summary>
     public void EnterBattle(float bossX = 1000, float monsterX = 15)
     {
         Click("btn_start");
         RunUntil(() => SceneManager.GetActiveScene().name == "battle");
-        BuildBattleScene(bossX, monsterX);
+        BattleSceneObjects.Place(bossX, monsterX);
         RunUntil(() => BaseModule<SceneModule>.Instance.CurrentScene is BattleScene);
-    }
-
-    public static void BuildBattleScene(float bossX, float monsterX)
-    {
-        var road = new GameObject("road");
-        road.transform.position = new Vector3(0, -1, 18);
-        Tagged("genBossPos", bossX).transform.SetParent(road.transform);
-        Tagged("genMonsterPos", monsterX);
-        Tagged("genPlayerPos", 0);
-        Tagged("playerParent", 0);
-        Tagged("enemyParent", 0);
-        Tagged("playerTargetPos", 2000);
-        Tagged("enmyTargetPos", -2000);
-        var camera = Tagged("MainCamera", -10);
-        camera.AddComponent<Camera>();
-        camera.AddComponent<CameraFollow>();
-        new GameObject("bg_audio").AddComponent<AudioSource>();
-    }
-
-    static GameObject Tagged(string name, float x)
-    {
-        var go = new GameObject(name) { tag = name };
-        go.transform.position = new Vector3(x, 0, 0);
-        return go;
     }
 
     /// <summary>
