@@ -85,8 +85,8 @@ public class AdsCallBack : IUnityAdsShowListener
     //     Reserved for future use.
     public void OnUnityAdsShowClick(string placementId)
     {
-        // A click reports false; a later completion can still report true.
-        SetBack("OnUnityAdsShowClick", false);
+        // A click reports nothing; the completion reports the result.
+        Debug.Log("OnUnityAdsShowClick");
     }
 
     //

@@ -5,6 +5,7 @@ public class BattleScene : BaseScene
 {
 	public override void OnEnter()
 	{
+		base.OnEnter();
 		// Order matters: prefabs and save data must be ready before heroes, skills and the map are
 		// initialised.
 		BaseModule<UIModule>.Instance.CloseAllPanel();

@@ -39,6 +39,7 @@ public class FsmMananger
 		// Attack has no CanAttack entry, so staying in range keeps the same state without
 		// re-entering it.
 		AddConditon(StateEnum.Attack, AiEnum.NoEnemy, StateEnum.Move);
+		AddConditon(StateEnum.Attack, AiEnum.FindEney, StateEnum.Chase);
 		AddConditon(StateEnum.Attack, AiEnum.BeHurt, StateEnum.Hurt);
 		AddConditon(StateEnum.Attack, AiEnum.IsDie, StateEnum.Die);
 

@@ -53,7 +53,7 @@ public class HeroDto
         isActive = true;
         // Activation grants one level of exp, so level becomes at least 1.
         exp += heroTable.cost;
-        if (heroTable.roleType == 2)
+        if (heroTable.roleType != 3)
         {
             BaseModule<DataModule>.Instance.playerBattleData.AddGold(-heroTable.unlickCost);
         }
@@ -68,7 +68,7 @@ public class HeroDto
     public void ReqHeroLevelUp()
     {
         exp += heroTable.cost;
-        if (heroTable.roleType == 2)
+        if (heroTable.roleType != 3)
         {
             BaseModule<DataModule>.Instance.playerBattleData.AddGold(-heroTable.cost);
         }

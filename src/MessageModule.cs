@@ -54,9 +54,9 @@ internal sealed class MessageModule : BaseModule<MessageModule>
     {
         if (_eventDic.ContainsKey(key))
         {
-            // Handlers run synchronously in the caller's frame; an event with no listeners is
-            // dropped.
-            _eventDic[key].ForEach(x => { x(obj); });
+            // Handlers run synchronously in the caller's frame, over a copy, so a handler may add or
+            // remove listeners; an event with no listeners is dropped.
+            new List<Action<object>>(_eventDic[key]).ForEach(x => { x(obj); });
         }
         return this;
     }

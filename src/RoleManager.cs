@@ -161,8 +161,7 @@ public class RoleManager : Singleton<RoleManager>
 		{
 			foreach (var item in roleList)
 			{
-				// This tests the searching role's own blood, not the candidate's.
-				bool isAlive = role.GetDto().GetProp(RoleAttrType.blood) > 0;
+				bool isAlive = item.GetDto().GetProp(RoleAttrType.blood) > 0;
 				bool isDifFact = (role.GetDto().Fact != item.GetDto().Fact);
 				bool isInVision = (Vector3.Distance(role.transform.position, item.transform.position) < (role.GetDto().GetProp(RoleAttrType.findRange)));
 				if (isAlive && isDifFact && isInVision)

@@ -63,8 +63,8 @@ internal class UIItemHeroView : UIItem
         Txt_name.text = heroDto.name;
         Txt_content.text = heroDto.desc;
         Txt_activeCost.text = $"<color=yellow>金币:{heroDto.heroTable.unlickCost}</color>";
-        // Only partners show a gold level-up cost, matching the currency ReqHeroLevelUp charges.
-        if (heroDto.heroTable.roleType == 2)
+        // All but gods show a gold level-up cost, matching the currency ReqHeroLevelUp charges.
+        if (heroDto.heroTable.roleType != 3)
         {
             Txt_lvCost.text = $"<color=yellow>金币:{heroDto.heroTable.cost}</color>";
         }

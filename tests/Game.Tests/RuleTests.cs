@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using Framework;
 using UnityEngine;
@@ -6,7 +7,8 @@ using UnityEngine.UI;
 using Xunit;
 
 /// <summary>
-/// The rules the battle jobs rest on: hits, costs, the state machine, ad results, timers and the pool.
+/// The rules the battle jobs rest on: hits, costs, the state machine, target search, ad results,
+/// events, timers and the pool.
 /// </summary>
 public class RuleTests
 {
@@ -100,6 +102,11 @@ public class RuleTests
         Assert.Equal(StateEnum.Attack, fsm.curFsmState.state);
         fsm.Update(hero);
         Assert.Equal(StateEnum.Attack, fsm.curFsmState.state);
+        dto.Enemy.transform.position = hero.transform.position + new Vector3(20, 0, 0);
+        fsm.Update(hero);
+        Assert.Equal(StateEnum.Chase, fsm.curFsmState.state);
+        dto.Enemy.transform.position = hero.transform.position + new Vector3(1, 0, 0);
+        fsm.Update(hero);
         hero.SetHurtState(true);
         fsm.Update(hero);
         Assert.Equal(StateEnum.Hurt, fsm.curFsmState.state);
@@ -117,17 +124,49 @@ public class RuleTests
     }
 
     [Fact]
+    public void TargetSearchSkipsDeadRolesAndDropsATargetOnceItDies()
+    {
+        using var world = new GameWorld();
+        world.EnterBattle(monsterX: 500);
+        RoleBase hero = GameWorld.Heroes.oriHero;
+        RoleDto dto = hero.GetDto();
+        RoleBase dead = Monster(hero.transform.position.x + 5);
+        dead.GetDto().SetProp(RoleAttrType.blood, 0);
+        RoleBase living = Monster(hero.transform.position.x + 10);
+        dto.Enemy = null;
+        Singleton<RoleManager>.Instance.GetEnemy(hero);
+        Assert.Same(living, dto.Enemy);
+        living.GetDto().IsDie = true;
+        Singleton<RoleManager>.Instance.GetEnemy(hero);
+        Assert.Null(dto.Enemy);
+    }
+
+    [Fact]
     public void OnlyACompletedAdReportsSuccess()
     {
         var results = new List<bool>();
         var callBack = new AdsCallBack(results.Add);
         callBack.OnUnityAdsShowStart("Rewarded_Android");
+        callBack.OnUnityAdsShowClick("Rewarded_Android");
         callBack.OnUnityAdsShowComplete("Rewarded_Android", UnityAdsShowCompletionState.COMPLETED);
         callBack.OnUnityAdsShowComplete("Rewarded_Android", UnityAdsShowCompletionState.SKIPPED);
         callBack.OnUnityAdsShowComplete("Rewarded_Android", UnityAdsShowCompletionState.UNKNOWN);
         callBack.OnUnityAdsShowFailure("Rewarded_Android", UnityAdsShowError.NOT_READY, "no fill");
-        callBack.OnUnityAdsShowClick("Rewarded_Android");
-        Assert.Equal(new[] { true, false, false, false, false }, results);
+        Assert.Equal(new[] { true, false, false, false }, results);
+    }
+
+    [Fact]
+    public void AHandlerThatRemovesItselfLetsTheOthersRun()
+    {
+        using var world = new GameWorld();
+        var messages = BaseModule<MessageModule>.Instance;
+        int later = 0;
+        Action<object> once = null;
+        once = _ => messages.RemoveEventListener(GameEventEnum.SynGold, once);
+        messages.AddEventListener(GameEventEnum.SynGold, once).AddEventListener(GameEventEnum.SynGold, _ => later++);
+        messages.OnEvent(GameEventEnum.SynGold);
+        messages.OnEvent(GameEventEnum.SynGold);
+        Assert.Equal(2, later);
     }
 
     [Fact]
