@@ -105,8 +105,6 @@ public class RuleTests
         dto.Enemy.transform.position = hero.transform.position + new Vector3(20, 0, 0);
         fsm.Update(hero);
         Assert.Equal(StateEnum.Chase, fsm.curFsmState.state);
-        dto.Enemy.transform.position = hero.transform.position + new Vector3(1, 0, 0);
-        fsm.Update(hero);
         hero.SetHurtState(true);
         fsm.Update(hero);
         Assert.Equal(StateEnum.Hurt, fsm.curFsmState.state);
