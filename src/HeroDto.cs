@@ -30,7 +30,7 @@ public class HeroDto
         {
             var gold= BaseModule<DataModule>.Instance.playerBattleData.gold;
             // Gods (roleType 3) are paid in godGold, all others in gold.
-            if (heroTable.roleType == 3) {
+            if (heroTable.roleType == (int)RoleType.God) {
                 gold = BaseModule<DataModule>.Instance.playerBattleData.godGold;
             }
             return gold>= heroTable.cost && isActive;
@@ -41,7 +41,7 @@ public class HeroDto
         get
         {
             var gold = BaseModule<DataModule>.Instance.playerBattleData.gold;
-            if (heroTable.roleType == 3)
+            if (heroTable.roleType == (int)RoleType.God)
             {
                 gold = BaseModule<DataModule>.Instance.playerBattleData.godGold;
             }
@@ -53,7 +53,7 @@ public class HeroDto
         isActive = true;
         // Activation grants one level of exp, so level becomes at least 1.
         exp += heroTable.cost;
-        if (heroTable.roleType != 3)
+        if (heroTable.roleType != (int)RoleType.God)
         {
             BaseModule<DataModule>.Instance.playerBattleData.AddGold(-heroTable.unlickCost);
         }
@@ -68,7 +68,7 @@ public class HeroDto
     public void ReqHeroLevelUp()
     {
         exp += heroTable.cost;
-        if (heroTable.roleType != 3)
+        if (heroTable.roleType != (int)RoleType.God)
         {
             BaseModule<DataModule>.Instance.playerBattleData.AddGold(-heroTable.cost);
         }

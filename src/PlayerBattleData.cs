@@ -88,7 +88,7 @@ public class PlayerBattleData
         var monsterCfg = TableBase<RoleTable>.Instance.data_RoleTable.Find(value => value.id == monsterId);
         AddExp(monsterCfg.exp);
         //假如是boss则进入下一关
-        if (monsterCfg.roleType == 4)
+        if (monsterCfg.roleType == (int)RoleType.Boss)
         {
             AddMission();
             BaseModule<MessageModule>.Instance.OnEvent(GameEventEnum.SynMission, null);

@@ -33,11 +33,11 @@ public class PlayerHeroData
         Debug.Log("成功加载英雄");
         foreach (var item in roleList)
         {
-            if (item.roleType == 2)
+            if (item.roleType == (int)RoleType.Partner)
             { 
                 heroDtos.Add(new HeroDto(item.id, partners.ContainsKey(item.id) ? partners[item.id] : 0));
             }
-            else if (item.roleType == 3) {
+            else if (item.roleType == (int)RoleType.God) {
                 godDtos.Add(new HeroDto(item.id, gods.ContainsKey(item.id) ? gods[item.id] :0));
             }
         }

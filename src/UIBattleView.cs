@@ -254,9 +254,9 @@ class UIBattleView : UIPanel
         {
             uIItemMonster = AddSubItem<UIItemMonsterView>(Tran_path);
             uIItemMonster.roleDto = entity;
-            // roleType 4 markers are tinted red, every other type white; the tint is set once at
+            // Boss markers are tinted red, every other type white; the tint is set once at
             // creation.
-            uIItemMonster.Img_icon.color = entity.monsterTable.roleType == 4 ? Color.red: Color.white;
+            uIItemMonster.Img_icon.color = entity.monsterTable.roleType == (int)RoleType.Boss ? Color.red: Color.white;
             monsterItemList.Add(uIItemMonster);
         }
         return uIItemMonster;

@@ -64,7 +64,7 @@ internal class UIItemHeroView : UIItem
         Txt_content.text = heroDto.desc;
         Txt_activeCost.text = $"<color=yellow>金币:{heroDto.heroTable.unlickCost}</color>";
         // All but gods show a gold level-up cost, matching the currency ReqHeroLevelUp charges.
-        if (heroDto.heroTable.roleType != 3)
+        if (heroDto.heroTable.roleType != (int)RoleType.God)
         {
             Txt_lvCost.text = $"<color=yellow>金币:{heroDto.heroTable.cost}</color>";
         }
