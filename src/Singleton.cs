@@ -22,7 +22,6 @@ public class Singleton<T> : MonoBehaviour where T : MonoBehaviour
                 {
                     if (Singleton<T>.instance == null)
                     {
-                        T[] objs = FindObjectsOfType<T>();
                         GameObject gameObj = new GameObject();
                         gameObj.name = typeof(T).Name;
                         instance = gameObj.AddComponent<T>();
