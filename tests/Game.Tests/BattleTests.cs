@@ -8,7 +8,7 @@ using UnityEngine.UI;
 using Xunit;
 
 /// <summary>
-/// Jobs 5 to 12, 14 and 15: the battle as BattleScene enters it from the loading screen.
+/// The battle as BattleScene enters it from the loading screen.
 /// </summary>
 public class BattleTests
 {

@@ -6,7 +6,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Jobs 16 to 21: GameDir, TestFile, Tool, the effect components, ReporterGUI and ResMode.
+/// The standalone components: GameDir, TestFile, Tool, the effect components, ReporterGUI and ResMode.
 /// </summary>
 public class ComponentTests
 {

@@ -6,7 +6,7 @@ using UnityEngine.UI;
 using Xunit;
 
 /// <summary>
-/// Jobs 1 to 4 and 13: the start, the login panel, the loading screen, scene switching, settings.
+/// The start, the login panel, the loading screen, scene switching, settings.
 /// </summary>
 public class FrameworkTests
 {

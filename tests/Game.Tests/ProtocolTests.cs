@@ -6,7 +6,7 @@ using Net.Proto;
 using Xunit;
 
 /// <summary>
-/// Job 22: the messages of emulator.proto through EmulatorReflection's descriptor.
+/// The messages of emulator.proto through EmulatorReflection's descriptor.
 /// </summary>
 public class ProtocolTests
 {

@@ -7,7 +7,7 @@ using UnityEngine.UI;
 using Xunit;
 
 /// <summary>
-/// The rules the battle jobs rest on: hits, costs, the state machine, target search, ad results,
+/// The rules the battle rests on: hits, costs, the state machine, target search, ad results,
 /// events, timers and the pool.
 /// </summary>
 public class RuleTests
