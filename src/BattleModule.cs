@@ -79,20 +79,20 @@ public class BattleModule : BaseModule<BattleModule>
     private void RoleDie(object data)
     {
         int guid = (int)data;
-        var res = DataModule.Instance.playerBattleData.monsterDtoList.Find(value => value.GetDto().guid == guid);
-        var res2 = DataModule.Instance.playerBattleData.monsterList.Find(value => value.guid == guid);
-        if (res.GetDto().roleTable.roleType == (int)RoleType.Boss)  //Boss死了
+        var monster = DataModule.Instance.playerBattleData.monsterDtoList.Find(value => value.GetDto().guid == guid);
+        var monsterItem = DataModule.Instance.playerBattleData.monsterList.Find(value => value.guid == guid);
+        if (monster.GetDto().roleTable.roleType == (int)RoleType.Boss)  //Boss死了
         {
             GetCam().ResetHor();
             isReachBoss = false;
             var road = GameObject.Find("road");
             road.transform.position = new Vector3(road.transform.position.x + 100, -1f, 18f);
         }
-        DataModule.Instance.playerBattleData.monsterList.Remove(res2);
-        DataModule.Instance.playerBattleData.monsterDtoList.Remove(res);
+        DataModule.Instance.playerBattleData.monsterList.Remove(monsterItem);
+        DataModule.Instance.playerBattleData.monsterDtoList.Remove(monster);
         PerfabTool.Instance.FreeByInstId(PerfabType.UIBlood, guid);
-        PerfabTool.Instance.FreeByInstId((PerfabType)res.GetDto().roleTable.path, guid);
-        DataModule.Instance.playerBattleData.SynMonsterDie(res.GetDto().cfgId);
+        PerfabTool.Instance.FreeByInstId((PerfabType)monster.GetDto().roleTable.path, guid);
+        DataModule.Instance.playerBattleData.SynMonsterDie(monster.GetDto().cfgId);
         MessageModule.Instance.OnEvent(GameEventEnum.RefreshBattleView);
     }
 
@@ -102,11 +102,11 @@ public class BattleModule : BaseModule<BattleModule>
         RoleManager.Instance.GenPlayer();
         PlayerHeroData herodata = DataModule.Instance.playerHeroData;
         PlayerSkillItemData playerSkill = DataModule.Instance.playerSkillData;
-        List<HeroDto> cdata = herodata.GetAllParter();
+        List<HeroDto> partnerData = herodata.GetAllParter();
         List<HeroDto> godData = herodata.GetAllGod();
         List<SkillItemDto> skillData = playerSkill.GetAllSkill();
 
-        foreach (var item in cdata)   //解锁伙伴
+        foreach (var item in partnerData)   //解锁伙伴
         {
             int level = item.level;
             if (level > 0)    //说明英雄解锁

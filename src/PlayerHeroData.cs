@@ -48,10 +48,10 @@ public class PlayerHeroData
     /// </summary>
     public void AddRoleProp(BuffTable buffTable,int roleId)
     {
-        var cv=heroList.Find(value=>value.GetDto().roleTable.id==roleId);
+        var role=heroList.Find(value=>value.GetDto().roleTable.id==roleId);
         if (buffTable.isAll == 0)
         {
-            cv.GetDto().OprProp((RoleAttrType)buffTable.propType, (buffTable.value));
+            role.GetDto().OprProp((RoleAttrType)buffTable.propType, (buffTable.value));
         }
         else { 
             heroList.ForEach(value=>value.GetDto().OprProp((RoleAttrType)buffTable.propType, (buffTable.value)));

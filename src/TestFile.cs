@@ -26,9 +26,9 @@ public class TestFile : MonoBehaviour
 
     void onExportClick()
     {
-        string path1 = StandaloneFileBrowser.SaveFilePanel("导出配置", Application.dataPath, "编队信息", "txt");
+        string path = StandaloneFileBrowser.SaveFilePanel("导出配置", Application.dataPath, "编队信息", "txt");
         // An empty path means the save dialog was cancelled, so nothing is written.
-        if (string.IsNullOrEmpty(path1))
+        if (string.IsNullOrEmpty(path))
         {
             return;
         }
@@ -42,7 +42,7 @@ public class TestFile : MonoBehaviour
         string json = JsonConvert.SerializeObject(jsonShips);
         // Export and import both use UTF-8, so the file is read with the encoding it was written
         // in.
-        File.WriteAllText(path1, json, System.Text.Encoding.UTF8);
+        File.WriteAllText(path, json, System.Text.Encoding.UTF8);
         Debug.Log("导出成功");
     }
 
